@@ -18,4 +18,9 @@ public class AudioController : MonoBehaviour
     public AudioClip[] pop;
 
     public AudioClip walking;
+
+    void Awake()
+    {
+        Instance = this;
+    }
 }
